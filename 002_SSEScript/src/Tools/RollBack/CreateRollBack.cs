@@ -1,0 +1,131 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Media;
+using System.Reflection;
+using System.Windows.Forms;
+using LuJoSoft;
+using SevenZip;
+
+namespace SSEScript.Tools.RollBack
+{
+    public partial class CreateRollBack : Form
+    {
+        private readonly Stopwatch _stopWatch = new Stopwatch();
+
+        public CreateRollBack()
+        {
+            InitializeComponent();
+        }
+
+        private void CreateRollBack_Load(object sender, EventArgs e)
+        {
+            ToPathTextbox.Text = Properties.Settings.Default.ToPathTextbox;
+            StartCopy.Enabled = !string.IsNullOrEmpty(ToPathTextbox.Text);
+            StopCopy.Enabled = true;
+            dragPanelButClose1.TitleText = ProductName + @" -- Create RollBack";
+        }
+
+        private void CreateRollBack_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Saved here so the next Load restores the folder.
+            Properties.Settings.Default.ToPathTextbox = ToPathTextbox.Text;
+            Properties.Settings.Default.Save();
+        }
+
+        private void BrowseTo_Click(object sender, EventArgs e)
+        {
+            ((SoundPlayer)sndbutton).Play();
+            FolderBrowserDialog1.ShowDialog();
+            // A cancelled dialog still assigns SelectedPath, which is empty until a folder is
+            // chosen.
+            ToPathTextbox.Text = FolderBrowserDialog1.SelectedPath;
+            StartCopy.Enabled = !string.IsNullOrEmpty(ToPathTextbox.Text);
+        }
+
+        private void StartCopy_Click(object sender, EventArgs e)
+        {
+            ((SoundPlayer)sndbutton).Play();
+            StopCopy.Enabled = false;
+            // Reset before Start so the elapsed time covers only this run.
+            _stopWatch.Reset();
+            _stopWatch.Start();
+            ProgressBar1.Value = 0;
+
+            GoZip();
+        }
+
+        private void GoZip()
+        {
+            var dirPath = Application.StartupPath;
+            var archiveFile = Path.Combine(ToPathTextbox.Text, Assembly.GetExecutingAssembly().GetName().Version+".SevenZip");
+
+            // Answering No returns before any control is hidden or disabled.
+            if (File.Exists(archiveFile))
+                if (MyMessage.Show("RollBack version already exist. Do you want to overwrite it?", "RollBack already exist",
+                       EnumMessageIcon.Question, EnumMessageButton.YesNo) == DialogResult.No)
+                    return;
+
+            WorkingLabel.Visible = true;
+            WorkingBar.Visible = true;
+            ProgressBar1.Maximum = 100;
+            StartCopy.Enabled = false;
+            panel3.Enabled = false;
+            
+            // GetFullPath resolves "7z.dll" against the current working directory.
+            SevenZipBase.SetLibraryPath(Path.GetFullPath("7z.dll"));
+            var tmr = new SevenZipCompressor();
+            tmr.Compressing += cmp_Compressing;
+            tmr.FileCompressionStarted += cmp_FileCompressionStarted;
+            tmr.CompressionFinished += cmp_CompressionFinished;
+            tmr.ArchiveFormat = OutArchiveFormat.SevenZip;
+            tmr.CompressionLevel = CompressionLevel.Normal;
+            tmr.CompressionMethod = CompressionMethod.Lzma;
+            // Entries are stored relative to the startup folder, without its name as a root.
+            tmr.PreserveDirectoryRoot = false;
+            // Returns before compression ends; controls are restored in cmp_CompressionFinished.
+            tmr.BeginCompressDirectory(dirPath, archiveFile);
+        }
+
+        void cmp_Compressing(object sender, ProgressEventArgs e)
+        {
+            // Deltas are summed into a value reset to 0 against a maximum of 100.
+            ProgressBar1.Value += e.PercentDelta;
+        }
+
+        private void cmp_FileCompressionStarted(object sender, FileNameEventArgs e)
+        {
+            CopyStatusLabel.Text = @"Status: Compressing ";
+            FileStatusTextbox.Text = @"Compressing """ + e.FileName + @"""";
+            FileStatusTextbox.Refresh();
+        }
+
+        private void cmp_CompressionFinished(object sender, EventArgs e)
+        {
+            _stopWatch.Stop();
+            var ts = _stopWatch.Elapsed;
+
+            CopyStatusLabel.Text = "Status: Copy Finsihed. Compressing ";
+            // Milliseconds / 10 gives hundredths: 2 s 345 ms shows as "02.34 Sec."
+            FileStatusTextbox.Text = $@"Compression completed successfully, in  {ts.Hours:00} Hrs: {ts.Minutes:00}  Min: {ts.Seconds:00}.{ts.Milliseconds / 10:00} Sec.";
+            ProgressBar1.Value = ProgressBar1.Maximum;
+            
+            WorkingBar.Visible = false;
+            StartCopy.Enabled = true;
+            panel3.Enabled = true;
+            StopCopy.Enabled = true;
+        }
+
+       
+        private void ToPathTextbox_TextChanged(object sender, EventArgs e)
+        {
+            StartCopy.Enabled = !string.IsNullOrEmpty(ToPathTextbox.Text);
+        }
+
+        private void StopCopy_Click(object sender, EventArgs e)
+        {
+            ((SoundPlayer)sndbutton).Play();
+            Close();
+        }
+    }
+}
