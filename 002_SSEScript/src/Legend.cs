@@ -15,9 +15,9 @@ namespace SSEScript
         private IContainer components;
         private Button buttonNew;
         private TextBox textBox1;
-        private LuJoSoft.ControlPanel.ControlPanel controlPanel1;
-        private LuJoSoft.ControlPanel.ControlPanelButtons controlPanelButtons1;
-        private LuJoSoft.SndButton.SndButton sndbutton;
+        private AldaLia.ControlPanel.ControlPanel controlPanel1;
+        private AldaLia.ControlPanel.ControlPanelButtons controlPanelButtons1;
+        private AldaLia.SndButton.SndButton sndbutton;
 
         //Adds a drop shadow to the borderless form
         protected override CreateParams CreateParams
@@ -112,9 +112,9 @@ namespace SSEScript
         {
             this.buttonNew = new Button();
             this.textBox1 = new TextBox();
-            this.controlPanel1 = new LuJoSoft.ControlPanel.ControlPanel();
-            this.controlPanelButtons1 = new LuJoSoft.ControlPanel.ControlPanelButtons();
-            this.sndbutton = new LuJoSoft.SndButton.SndButton();
+            this.controlPanel1 = new AldaLia.ControlPanel.ControlPanel();
+            this.controlPanelButtons1 = new AldaLia.ControlPanel.ControlPanelButtons();
+            this.sndbutton = new AldaLia.SndButton.SndButton();
             this.controlPanel1.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -1,11 +1,11 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using LuJoSoft.LabelEx;
+using AldaLia.LabelEx;
 using SSEScript.Class;
 using SSEScript.Properties;
 using System.Drawing.Drawing2D;
-using LuJoSoft;
+using AldaLia;
 using System.ComponentModel;
 
 namespace SSEScript
@@ -22,8 +22,8 @@ namespace SSEScript
 
         private IContainer components;
         private Timer timer1;
-        private LuJoSoft.MetroProgressBar metroProgressBar1;
-        private LuJoSoft.LabelEx.LabelEx labelMessage;
+        private AldaLia.MetroProgressBar metroProgressBar1;
+        private AldaLia.LabelEx.LabelEx labelMessage;
 
         public SplashScreenForm()
         {
@@ -165,7 +165,7 @@ namespace SSEScript
 
             // A fresh copy of the splash image is the background each time, so controls from the
             // previous frame never accumulate.
-            using (var bitmap = new Bitmap(Resources.LuJoSoftSplash))
+            using (var bitmap = new Bitmap(Resources.AldaLiaSplash))
             {
                 using (var g = Graphics.FromImage(bitmap))
                 {
@@ -229,8 +229,8 @@ namespace SSEScript
         {
             components = new Container();
             timer1 = new Timer(components);
-            metroProgressBar1 = new LuJoSoft.MetroProgressBar();
-            labelMessage = new LuJoSoft.LabelEx.LabelEx();
+            metroProgressBar1 = new AldaLia.MetroProgressBar();
+            labelMessage = new AldaLia.LabelEx.LabelEx();
             SuspendLayout();
             // 
             // timer1

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using LuJoSoft;
+using AldaLia;
 using SSEScript.Class;
 using SSEScript.Properties;
 
@@ -39,14 +39,14 @@ namespace SSEScript
         private ComboBox langFromBox;
         private ComboBox LanguageComboBox;
         private Label label1;
-        private LuJoSoft.LJTextBox.LjTextBox YandexKey;
+        private AldaLia.LJTextBox.LjTextBox YandexKey;
         private Button bntDone;
         private Label label2;
         private Label label3;
         private LinkLabel linkLabel1;
         private LinkLabel linkLabel2;
-        private LuJoSoft.DragPanel.DragPanelButClose dragPanelButClose1;
-        private LuJoSoft.SndButton.SndButton sndbutton;
+        private AldaLia.DragPanel.DragPanelButClose dragPanelButClose1;
+        private AldaLia.SndButton.SndButton sndbutton;
 
         public Translate()
         {
@@ -142,14 +142,14 @@ namespace SSEScript
             langFromBox = new ComboBox();
             LanguageComboBox = new ComboBox();
             label1 = new Label();
-            YandexKey = new LuJoSoft.LJTextBox.LjTextBox();
+            YandexKey = new AldaLia.LJTextBox.LjTextBox();
             bntDone = new Button();
             label2 = new Label();
             label3 = new Label();
             linkLabel1 = new LinkLabel();
             linkLabel2 = new LinkLabel();
-            dragPanelButClose1 = new LuJoSoft.DragPanel.DragPanelButClose();
-            sndbutton = new LuJoSoft.SndButton.SndButton();
+            dragPanelButClose1 = new AldaLia.DragPanel.DragPanelButClose();
+            sndbutton = new AldaLia.SndButton.SndButton();
             SuspendLayout();
             // 
             // labelEx2

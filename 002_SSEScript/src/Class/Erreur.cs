@@ -55,7 +55,7 @@ namespace SSEScript.Class
         public static void SkyrimPath(string ex)
         {
             MyMessage.Show($"There is no game selected please do in Game Version menu ... {ex} ", "Game not selected",
-                EnumMessageIcon.Windows, EnumMessageButton.Ok);
+                EnumMessageIcon.Windows, EnumMessageButton.OK);
         }
     }
 }

@@ -24,19 +24,19 @@ namespace SSEScript.Tools.RollBack
         /// </summary>
         private void InitializeComponent()
         {
-            this.dragPanelButClose1 = new LuJoSoft.DragPanel.DragPanelButClose();
+            this.dragPanelButClose1 = new AldaLia.DragPanel.DragPanelButClose();
             this.BrowseTo = new System.Windows.Forms.Button();
             this.ToPathTextbox = new System.Windows.Forms.TextBox();
-            this.panel3 = new LuJoSoft.GroupBoxEx.GroupBoxWithChamfer();
-            this.roundedRectangularGroupBoxWithToolbar1 = new LuJoSoft.GroupBoxEx.RoundedRectangularGroupBoxWithToolbar();
-            this.WorkingLabel = new LuJoSoft.LabelEffect.LabelEffect();
-            this.WorkingBar = new LuJoSoft.ProgressBarEX.SpinningProgressEX();
-            this.CopyStatusLabel = new LuJoSoft.LabelEffect.LabelEffect();
-            this.ProgressBar1 = new LuJoSoft.ProgressBarEX.AmazingProgressBarEX();
+            this.panel3 = new AldaLia.GroupBoxEx.GroupBoxWithChamfer();
+            this.roundedRectangularGroupBoxWithToolbar1 = new AldaLia.GroupBoxEx.RoundedRectangularGroupBoxWithToolbar();
+            this.WorkingLabel = new AldaLia.LabelEffect.LabelEffect();
+            this.WorkingBar = new AldaLia.ProgressBarEX.SpinningProgressEX();
+            this.CopyStatusLabel = new AldaLia.LabelEffect.LabelEffect();
+            this.ProgressBar1 = new AldaLia.ProgressBarEX.AmazingProgressBarEX();
             this.FileStatusTextbox = new System.Windows.Forms.TextBox();
             this.StartCopy = new System.Windows.Forms.Button();
             this.FolderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
-            this.sndbutton = new LuJoSoft.SndButton.SndButton();
+            this.sndbutton = new AldaLia.SndButton.SndButton();
             this.StopCopy = new System.Windows.Forms.Button();
             this.panel3.SuspendLayout();
             this.roundedRectangularGroupBoxWithToolbar1.SuspendLayout();
@@ -100,7 +100,7 @@ namespace SSEScript.Tools.RollBack
             this.panel3.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(100)))), ((int)(((byte)(100)))));
             this.panel3.BorderTopColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(40)))), ((int)(((byte)(40)))));
             this.panel3.BorderWidth = 6;
-            this.panel3.ColorScheme = LuJoSoft.GroupBoxEx.EnmColorScheme.MatteLightGray;
+            this.panel3.ColorScheme = AldaLia.GroupBoxEx.EnmColorScheme.MatteLightGray;
             this.panel3.Controls.Add(this.ToPathTextbox);
             this.panel3.Controls.Add(this.BrowseTo);
             this.panel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -120,7 +120,7 @@ namespace SSEScript.Tools.RollBack
             this.roundedRectangularGroupBoxWithToolbar1.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(100)))), ((int)(((byte)(100)))));
             this.roundedRectangularGroupBoxWithToolbar1.BorderTopColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(40)))), ((int)(((byte)(40)))));
             this.roundedRectangularGroupBoxWithToolbar1.BorderWidth = 6;
-            this.roundedRectangularGroupBoxWithToolbar1.ColorScheme = LuJoSoft.GroupBoxEx.EnmColorScheme.MatteLightGray;
+            this.roundedRectangularGroupBoxWithToolbar1.ColorScheme = AldaLia.GroupBoxEx.EnmColorScheme.MatteLightGray;
             this.roundedRectangularGroupBoxWithToolbar1.Controls.Add(this.ProgressBar1);
             this.roundedRectangularGroupBoxWithToolbar1.Controls.Add(this.WorkingLabel);
             this.roundedRectangularGroupBoxWithToolbar1.Controls.Add(this.WorkingBar);
@@ -183,11 +183,11 @@ namespace SSEScript.Tools.RollBack
             this.ProgressBar1.BorderGradient = true;
             this.ProgressBar1.BorderRoundCorners = true;
             this.ProgressBar1.BorderSize = 4;
-            this.ProgressBar1.Gradient = LuJoSoft.ProgressBarEX.AmazingProgressBarEX.GradientType.EasyGradient;
+            this.ProgressBar1.Gradient = AldaLia.ProgressBarEX.AmazingProgressBarEX.GradientType.EasyGradient;
             this.ProgressBar1.GradientEndColor = System.Drawing.Color.Cyan;
             this.ProgressBar1.GradientStartColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.ProgressBar1.Location = new System.Drawing.Point(22, 72);
-            this.ProgressBar1.MazeStyle = LuJoSoft.ProgressBarEX.AmazingProgressBarEX.MazeStyleType.Paths;
+            this.ProgressBar1.MazeStyle = AldaLia.ProgressBarEX.AmazingProgressBarEX.MazeStyleType.Paths;
             this.ProgressBar1.Name = "ProgressBar1";
             this.ProgressBar1.RowCount = 1;
             this.ProgressBar1.Size = new System.Drawing.Size(581, 15);
@@ -273,19 +273,19 @@ namespace SSEScript.Tools.RollBack
         }
 
         #endregion
-        private LuJoSoft.DragPanel.DragPanelButClose dragPanelButClose1;
+        private AldaLia.DragPanel.DragPanelButClose dragPanelButClose1;
         internal System.Windows.Forms.Button BrowseTo;
         internal System.Windows.Forms.TextBox ToPathTextbox;
-        private LuJoSoft.GroupBoxEx.GroupBoxWithChamfer panel3;
-        private LuJoSoft.GroupBoxEx.RoundedRectangularGroupBoxWithToolbar roundedRectangularGroupBoxWithToolbar1;
-        private LuJoSoft.ProgressBarEX.AmazingProgressBarEX ProgressBar1;
+        private AldaLia.GroupBoxEx.GroupBoxWithChamfer panel3;
+        private AldaLia.GroupBoxEx.RoundedRectangularGroupBoxWithToolbar roundedRectangularGroupBoxWithToolbar1;
+        private AldaLia.ProgressBarEX.AmazingProgressBarEX ProgressBar1;
         internal System.Windows.Forms.TextBox FileStatusTextbox;
-        private LuJoSoft.LabelEffect.LabelEffect CopyStatusLabel;
-        private LuJoSoft.ProgressBarEX.SpinningProgressEX WorkingBar;
-        private LuJoSoft.LabelEffect.LabelEffect WorkingLabel;
+        private AldaLia.LabelEffect.LabelEffect CopyStatusLabel;
+        private AldaLia.ProgressBarEX.SpinningProgressEX WorkingBar;
+        private AldaLia.LabelEffect.LabelEffect WorkingLabel;
         internal System.Windows.Forms.Button StartCopy;
         private System.Windows.Forms.FolderBrowserDialog FolderBrowserDialog1;
-        private LuJoSoft.SndButton.SndButton sndbutton;
+        private AldaLia.SndButton.SndButton sndbutton;
         internal System.Windows.Forms.Button StopCopy;
     }
 }

@@ -4,7 +4,7 @@ using System.IO;
 using System.Media;
 using System.Reflection;
 using System.Windows.Forms;
-using LuJoSoft;
+using AldaLia;
 using SevenZip;
 
 namespace SSEScript.Tools.RollBack
