@@ -22,6 +22,10 @@ namespace SSEScript
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Mono's WinForms contexts all post through one control, made on the thread that makes
+            // the first context: made here, it belongs to this thread and not to the splash thread,
+            // whose loop ends with the splash.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
 
             var splash = new Thread(SplashScreen.ShowSplashScreen) { IsBackground = true };
             splash.SetApartmentState(ApartmentState.STA);

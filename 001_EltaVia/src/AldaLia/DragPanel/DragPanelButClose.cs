@@ -14,7 +14,7 @@ namespace AldaLia.DragPanel
 
         public DragPanelButClose()
         {
-            _close.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            _close.Dock = DockStyle.Right;
             Controls.Add(_close);
         }
 
@@ -27,11 +27,5 @@ namespace AldaLia.DragPanel
         public int ShadowOpacity { get; set; }
         public int ShadowSizeX { get; set; }
         public int ShadowSizeY { get; set; }
-
-        protected override void OnResize(System.EventArgs e)
-        {
-            base.OnResize(e);
-            _close.Location = new Point(Width - _close.Width - 3, 5);
-        }
     }
 }

@@ -83,6 +83,14 @@ namespace SSEScript.Tools.RollBack
             Close();
         }
 
+        private void BrowseTo_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog1.ShowDialog();
+            ToPathTextbox.Text = FolderBrowserDialog1.SelectedPath;
+            listBox1.Items.Clear();
+            PopulateListBox(listBox1, ToPathTextbox.Text, "*.SevenZip");
+        }
+
         private void StartCopy_Click(object sender, EventArgs e)
         {
             if (!Directory.Exists("tmp"))
@@ -328,6 +336,7 @@ namespace SSEScript.Tools.RollBack
             BrowseTo.TabIndex = 175;
             BrowseTo.Text = "Browse";
             BrowseTo.UseVisualStyleBackColor = true;
+            BrowseTo.Click += BrowseTo_Click;
             // 
             // sndbutton
             // 
