@@ -27,7 +27,7 @@ namespace Tests
             {
                 foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                 {
-                    Seen.Add(form.Text + ": " + string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text)));
+                    Seen.Add(form.Text + ": " + string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text).Where(t => t.Length > 0)));
                     var button = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == Answer);
                     if (button != null) button.PerformClick();
                     else form.Close();
