@@ -34,6 +34,8 @@ namespace AldaLia
 
         public static bool DeleteDC(IntPtr hdc) => true;
 
+        public static int ReleaseDC(IntPtr hWnd, IntPtr hDC) => 1;
+
         public static bool UpdateLayeredWindow(IntPtr hwnd, IntPtr hdcDst, ref Point pptDst, ref Size psize,
             IntPtr hdcSrc, ref Point pprSrc, int crKey, ref Blendfunction pblend, int dwFlags) => true;
     }

@@ -288,6 +288,8 @@ namespace Tests
                 }
                 Assert.Equal(file, File.ReadAllBytes(Path.Combine(dir.Path, "data.bin")));
                 Assert.Equal(file.Length, events.Last().Total);
+                // Progress counts every byte so far, not the last chunk.
+                Assert.Equal(file.Length, events[events.Count - 2].Downloaded);
                 Assert.Equal(file.Length, events.Last().Downloaded);
             }
         }
@@ -305,7 +307,7 @@ namespace Tests
                 Assert.Null(PostLog.HttpPost(url + "log", "a=1"));
                 Assert.False(Webdata.DownloadFromWeb(url, "data.bin", dir.Path + "/"));
                 Assert.Contains(closer.Seen, s => s.StartsWith("HttpPost: Request error"));
-                Assert.Contains(closer.Seen, s => s.StartsWith("HttpPost: Response error"));
+                Assert.DoesNotContain(closer.Seen, s => s.StartsWith("HttpPost: Response error"));
                 Assert.False(File.Exists(Path.Combine(dir.Path, "data.bin")));
             }
         }

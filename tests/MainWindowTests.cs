@@ -85,6 +85,8 @@ namespace Tests
                 var from = Ui.Field<ComboBox>(second, "langFromBox");
                 Assert.Equal(3, from.SelectedIndex);
                 Assert.Equal(5, Ui.Field<ComboBox>(second, "LanguageComboBox").SelectedIndex);
+                Assert.Equal("az", Settings.Default.langFromBox);
+                Assert.Equal("be", Settings.Default.LanguageComboBox);
 
                 // With Auto Detect on, the From box is disabled and its choice is not stored.
                 Ui.Field<CheckBox>(second, "AutoDetectBox").Checked = true;

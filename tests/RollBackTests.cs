@@ -19,6 +19,11 @@ namespace Tests
                 var backup = Directory.CreateDirectory(Path.Combine(dir.Path, "backup")).FullName;
                 create.Show();
                 create.ToPathTextbox.Text = backup;
+                // Cancelling Browse keeps the folder.
+                using (new DialogCloser("Cancel"))
+                    Ui.Call(create, "BrowseTo_Click", null, null);
+                Assert.Equal(backup, create.ToPathTextbox.Text);
+                Assert.True(create.StartCopy.Enabled);
                 create.StartCopy.PerformClick();
                 Ui.PumpUntil(() => create.FileStatusTextbox.Text.StartsWith("Compression completed"));
 
@@ -46,7 +51,12 @@ namespace Tests
             {
                 var tmp = Path.Combine(Application.StartupPath, "tmp");
                 if (Directory.Exists(tmp)) Directory.Delete(tmp, true);
-                File.WriteAllText(Path.Combine(dir.Path, "damaged.SevenZip"), "not an archive");
+                // A real archive whose data is damaged: 7z would still write the damaged file.
+                File.WriteAllBytes(Path.Combine(dir.Path, "data.bin"), Enumerable.Range(0, 200000).Select(i => (byte)(i * i >> 7)).ToArray());
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("7z", "a damaged.SevenZip data.bin") { UseShellExecute = false }).WaitForExit();
+                var bytes = File.ReadAllBytes(Path.Combine(dir.Path, "damaged.SevenZip"));
+                for (var i = bytes.Length / 4; i < bytes.Length / 2; i++) bytes[i] ^= 0xFF;
+                File.WriteAllBytes(Path.Combine(dir.Path, "damaged.SevenZip"), bytes);
                 Settings.Default.ToPathTextbox = dir.Path;
                 using (var restore = new RestoreRollBackPoint())
                 {
@@ -56,8 +66,7 @@ namespace Tests
                 }
 
                 Assert.Contains(closer.Seen, s => s.Contains("There was a problem with extraction of the RollBack point"));
-                Assert.Empty(Directory.GetFileSystemEntries(tmp));
-                Directory.Delete(tmp);
+                Assert.False(Directory.Exists(tmp));
                 Assert.False(File.Exists("RollBack.bat"));
             }
         }

@@ -17,7 +17,7 @@ namespace SSEScript
     public class SplashScreenForm : Form
     {
         private const int WsExLayered = 0x80000;
-        private static bool _opening = true;
+        private bool _opening = true;
         public byte Fade;
 
         private IContainer components;
@@ -214,7 +214,7 @@ namespace SSEScript
                 NativeMethods.SelectObject(memDc, pImageOld);
                 NativeMethods.DeleteObject(pImage);
                 NativeMethods.DeleteDC(memDc);
-                NativeMethods.DeleteDC(ptZero);
+                NativeMethods.ReleaseDC(IntPtr.Zero, ptZero);
             }
         }
 

@@ -19,18 +19,17 @@ namespace SSEScript
         private const int WsMinimizebox = 0x20000;
 
         /// <summary>
-        /// Some entries carry trailing tab characters, which become part of the item text that is
-        /// saved as the language string.
+        /// The item text is saved as the language string, so each entry is the bare language code.
         /// </summary>
         private static readonly object[] LanguageCodes =
         {
-            "af\t", "am\t", "ar\t", "az\t", "ba\t", "be\t", "bg\t", "bn\t", "bs\t", "ca\t", "ceb", "cs", "cy\t",
-            "da\t", "de", "el\t", "en\t", "eo", "es\t", "et", "eu\t", "fa", "fi", "fr", "ga\t", "gd", "gl\t",
-            "gu\t", "he\t", "hi", "hr", "ht\t", "hu\t", "hy\t", "id\t", "is\t", "it\t", "ja", "jv", "ka\t",
-            "kk\t", "km\t", "kn\t", "ko\t", "ky\t", "la\t", "lb\t", "lo\t", "lt\t", "lv\t", "mg\t", "mhr", "mi",
-            "mk", "ml", "mn", "mr", "mrj\t", "ms\t\t", "mt", "my\t", "ne", "nl\t", "no", "pa", "pap", "pl", "pt",
-            "ro", "ru", "si", "sk", "sl", "sq\t", "sr", "su", "sv", "sw", "ta", "te", "tg", "th", "tl", "tr", "tt",
-            "udm", "uk", "ur", "uz", "vi\t", "xh\t", "yi\t", "zh\t"
+            "af", "am", "ar", "az", "ba", "be", "bg", "bn", "bs", "ca", "ceb", "cs", "cy",
+            "da", "de", "el", "en", "eo", "es", "et", "eu", "fa", "fi", "fr", "ga", "gd", "gl",
+            "gu", "he", "hi", "hr", "ht", "hu", "hy", "id", "is", "it", "ja", "jv", "ka",
+            "kk", "km", "kn", "ko", "ky", "la", "lb", "lo", "lt", "lv", "mg", "mhr", "mi",
+            "mk", "ml", "mn", "mr", "mrj", "ms", "mt", "my", "ne", "nl", "no", "pa", "pap", "pl", "pt",
+            "ro", "ru", "si", "sk", "sl", "sq", "sr", "su", "sv", "sw", "ta", "te", "tg", "th", "tl", "tr", "tt",
+            "udm", "uk", "ur", "uz", "vi", "xh", "yi", "zh"
         };
 
         private IContainer components;

@@ -16,13 +16,14 @@ namespace SSEScript.Class
 		/// <summary>
 		/// Draws a short dash in the middle of each space and a pilcrow after the last character of
 		/// each line. The pen is rebuilt from settings on every draw, so colour changes apply at
-		/// once.
+		/// once, and disposed when the draw ends.
 		/// </summary>
 		public override void Draw(Graphics gr, Point position, Range range)
 		{
 			FastColoredTextBox tb = range.tb;
 			Pen = new Pen(Settings.Default.InvisibleCharsColor);
 
+			using (Pen)
 			using (var sourceBrush = new SolidBrush(Pen.Color))
 			{
 				foreach (Place p in range)

@@ -10,7 +10,7 @@ namespace SSEScript.Class
 	{
 		/// <summary>
 		/// Sends parameters as an ASCII form-encoded body. Request and response errors are shown
-		/// rather than thrown, and null is returned whenever the response step fails.
+		/// rather than thrown, and null is returned whenever the request or response step fails.
 		/// </summary>
 		public static string HttpPost(string uri, string parameters)
 		{
@@ -28,6 +28,7 @@ namespace SSEScript.Class
 			catch (WebException ex)
 			{
 				MyMessage.Show(ex.Message, "HttpPost: Request error");
+				return null;
 			}
 			finally
 			{
@@ -36,9 +37,11 @@ namespace SSEScript.Class
 
 			try
 			{
-				WebResponse webResponse = webRequest.GetResponse();
-				string str = new StreamReader(webResponse.GetResponseStream()).ReadToEnd().Trim();
-				return str;
+				using (WebResponse webResponse = webRequest.GetResponse())
+				{
+					string str = new StreamReader(webResponse.GetResponseStream()).ReadToEnd().Trim();
+					return str;
+				}
 			}
 			catch (WebException ex)
 			{

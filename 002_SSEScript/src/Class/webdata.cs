@@ -20,10 +20,12 @@ namespace SSEScript.Class
 		/// </summary>
 		public static bool DownloadFromWeb(string url, string file, string targetFolder)
         {
+            WebResponse response = null;
+            FileStream writeStream = null;
             try
             {
                 // Open a connection
-                WebResponse response = WebRequest.Create(url + file).GetResponse();
+                response = WebRequest.Create(url + file).GetResponse();
 
                 // Streams are used to transfer data
 
@@ -56,7 +58,7 @@ namespace SSEScript.Class
                             break;
                         }
                         tempStream.Write(downBuffer, 0, amountDownloaded);
-                        e.Downloaded = amountDownloaded;
+                        e.Downloaded += amountDownloaded;
                         e.Total = totalDownloadSize;
                         BytesDownloaded?.Invoke(e);
                     }
@@ -66,7 +68,7 @@ namespace SSEScript.Class
                 tempStream.Close();
 
                 // Creates a FileStream object
-                FileStream writeStream = new FileStream(targetFolder + file, FileMode.Create);
+                writeStream = new FileStream(targetFolder + file, FileMode.Create);
 
                 // Writes the bytes to the writeStream object
                 writeStream.Write(bytes, 0, bytes.Length);
@@ -79,6 +81,11 @@ namespace SSEScript.Class
             {
                 MessageBox.Show($@"{ex} Exception caught.");
                 return false;
+            }
+            finally
+            {
+                response?.Close();
+                writeStream?.Close();
             }
 		}
     }

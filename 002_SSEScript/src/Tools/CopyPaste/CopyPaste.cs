@@ -366,8 +366,12 @@ namespace SSEScript.Tools.CopyPaste
                         }
 
                         // The return exits the whole method. It is the last step, so nothing is
-                        // skipped.
-                        if (!isClipImage || clipImage == null) return;
+                        // skipped. A duplicate is disposed, as nothing keeps it.
+                        if (!isClipImage || clipImage == null)
+                        {
+                            clipImage?.Dispose();
+                            return;
+                        }
                         listBox1.Items.Add(clipImage);
                         BmpClipCurrent = clipImage;
 
@@ -490,6 +494,7 @@ namespace SSEScript.Tools.CopyPaste
         private void linkLabelClear_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             sndbutton.Play();
+            foreach (var item in listBox1.Items) (item as Bitmap)?.Dispose();
             listBox1.Items.Clear();
         }
 

@@ -36,9 +36,8 @@ namespace SSEScript.Tools.RollBack
         private void BrowseTo_Click(object sender, EventArgs e)
         {
             ((SoundPlayer)sndbutton).Play();
-            FolderBrowserDialog1.ShowDialog();
-            // A cancelled dialog still assigns SelectedPath, which is empty until a folder is
-            // chosen.
+            // A cancelled dialog leaves the saved folder as it is.
+            if (FolderBrowserDialog1.ShowDialog() != DialogResult.OK) return;
             ToPathTextbox.Text = FolderBrowserDialog1.SelectedPath;
             StartCopy.Enabled = !string.IsNullOrEmpty(ToPathTextbox.Text);
         }
@@ -60,11 +59,14 @@ namespace SSEScript.Tools.RollBack
             var dirPath = Application.StartupPath;
             var archiveFile = Path.Combine(ToPathTextbox.Text, Assembly.GetExecutingAssembly().GetName().Version+".SevenZip");
 
-            // Answering No returns before any control is hidden or disabled.
+            // Answering No gives Exit back and returns before any other control is hidden or disabled.
             if (File.Exists(archiveFile))
                 if (MyMessage.Show("RollBack version already exist. Do you want to overwrite it?", "RollBack already exist",
                        EnumMessageIcon.Question, EnumMessageButton.YesNo) == DialogResult.No)
+                {
+                    StopCopy.Enabled = true;
                     return;
+                }
 
             WorkingLabel.Visible = true;
             WorkingBar.Visible = true;
@@ -72,8 +74,8 @@ namespace SSEScript.Tools.RollBack
             StartCopy.Enabled = false;
             panel3.Enabled = false;
             
-            // GetFullPath resolves "7z.dll" against the current working directory.
-            SevenZipBase.SetLibraryPath(Path.GetFullPath("7z.dll"));
+            // 7z.dll sits in the program's folder, whatever the current working directory.
+            SevenZipBase.SetLibraryPath(Path.Combine(dirPath, "7z.dll"));
             var tmr = new SevenZipCompressor();
             tmr.Compressing += cmp_Compressing;
             tmr.FileCompressionStarted += cmp_FileCompressionStarted;
@@ -110,6 +112,7 @@ namespace SSEScript.Tools.RollBack
             FileStatusTextbox.Text = $@"Compression completed successfully, in  {ts.Hours:00} Hrs: {ts.Minutes:00}  Min: {ts.Seconds:00}.{ts.Milliseconds / 10:00} Sec.";
             ProgressBar1.Value = ProgressBar1.Maximum;
             
+            WorkingLabel.Visible = false;
             WorkingBar.Visible = false;
             StartCopy.Enabled = true;
             panel3.Enabled = true;

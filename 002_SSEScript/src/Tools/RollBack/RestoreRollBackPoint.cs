@@ -85,7 +85,7 @@ namespace SSEScript.Tools.RollBack
 
         private void BrowseTo_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog1.ShowDialog();
+            if (FolderBrowserDialog1.ShowDialog() != DialogResult.OK) return;
             ToPathTextbox.Text = FolderBrowserDialog1.SelectedPath;
             listBox1.Items.Clear();
             PopulateListBox(listBox1, ToPathTextbox.Text, "*.SevenZip");
@@ -156,9 +156,10 @@ namespace SSEScript.Tools.RollBack
             if (!unZip.Check())
             {
                 MessageBox.Show($@"Error with the download update");
+                return false;
             }
 
-            _stopWatch.Start();
+            _stopWatch.Restart();
             try
             {
                 if (!Directory.Exists(unZipTo))
@@ -205,6 +206,7 @@ namespace SSEScript.Tools.RollBack
         /// </summary>
         private void Extractor_FileExtractionStarted(object sender, FileInfoEventArgs e)
         {
+            _stopWatch.Start();
             CopyStatusLabel.Text = @"Status: Decompressing ";
             FileStatusTextbox.Text = @"Decompressing """ + e.FileInfo.FileName + @"""";
             FileStatusTextbox.Refresh();
