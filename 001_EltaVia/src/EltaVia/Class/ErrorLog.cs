@@ -60,7 +60,7 @@ namespace EltaVia.Class
                 errorMessages.Append(Environment.NewLine);
                 errorMessages.Append("Error Source : " + innerException.Source);
                 errorMessages.Append(Environment.NewLine);
-                if (ex.StackTrace != null)
+                if (innerException.StackTrace != null)
                 {
                     errorMessages.Append("Error Trace : " + innerException.StackTrace);
                 }
