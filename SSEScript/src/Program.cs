@@ -35,9 +35,9 @@ namespace SSEScript
                 Thread.Sleep(50);
 
             if (BackupSetting.BackupSettings())
-                SplashScreen.UdpateStatusTextWithStatus("Settings backed up", TypeOfMessage.Success);
+                SplashScreen.UpdateStatusTextWithStatus("Settings backed up", TypeOfMessage.Success);
             else
-                SplashScreen.UdpateStatusTextWithStatus("Settings backup failed", TypeOfMessage.Error);
+                SplashScreen.UpdateStatusTextWithStatus("Settings backup failed", TypeOfMessage.Error);
             Thread.Sleep(1500);
             SplashScreen.CloseSplashScreen();
 

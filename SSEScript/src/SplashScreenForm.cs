@@ -72,22 +72,22 @@ namespace SSEScript
             Close();
         }
 
-        public void UdpateStatusText(string text)
+        public void UpdateStatusText(string text)
         {
             if (InvokeRequired)
             {
-                BeginInvoke(new StringParameterDelegate(UdpateStatusText), text);
+                BeginInvoke(new StringParameterDelegate(UpdateStatusText), text);
                 return;
             }
 
             labelMessage.Text = text;
         }
 
-        public void UdpateStatusTextWithStatus(string text, TypeOfMessage tom)
+        public void UpdateStatusTextWithStatus(string text, TypeOfMessage tom)
         {
             if (InvokeRequired)
             {
-                BeginInvoke(new StringParameterWithStatusDelegate(UdpateStatusTextWithStatus), text, tom);
+                BeginInvoke(new StringParameterWithStatusDelegate(UpdateStatusTextWithStatus), text, tom);
                 return;
             }
 

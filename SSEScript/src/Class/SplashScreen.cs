@@ -27,14 +27,14 @@ namespace SSEScript.Class
 			_sf = null;
 		}
 
-		public static void UdpateStatusText(string text)
+		public static void UpdateStatusText(string text)
 		{
-			_sf?.UdpateStatusText(text);
+			_sf?.UpdateStatusText(text);
 		}
 
-		public static void UdpateStatusTextWithStatus(string text, TypeOfMessage tom)
+		public static void UpdateStatusTextWithStatus(string text, TypeOfMessage tom)
 		{
-			_sf?.UdpateStatusTextWithStatus(text, tom);
+			_sf?.UpdateStatusTextWithStatus(text, tom);
 		}
 	}
 }
