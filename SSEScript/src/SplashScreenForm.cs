@@ -170,12 +170,10 @@ namespace SSEScript
                 using (var g = Graphics.FromImage(bitmap))
                 {
                     g.SmoothingMode = SmoothingMode.AntiAlias;
-                    var offset = PointToScreen(Point.Empty);
                     // Converts from screen coordinates to offsets from the window's top-left
                     // corner, which equals the bitmap origin.
-                    offset.Offset(-Left, -Top);
-                    var pt = RectangleToScreen(ClientRectangle);
-                    pt.Offset(-Left, -Top);
+                    var clientArea = RectangleToScreen(ClientRectangle);
+                    clientArea.Offset(-Left, -Top);
                     if (ClientSize.Width > 0 && ClientSize.Height > 0)
                         using (var bmp = new Bitmap(DisplayRectangle.Width, DisplayRectangle.Height,
                             System.Drawing.Imaging.PixelFormat.Format32bppPArgb))
@@ -191,12 +189,12 @@ namespace SSEScript
                                 c.DrawToBitmap(bmp, r);
                             }
 
-                            g.DrawImage(bmp, new Rectangle(pt.Location, ClientSize),
+                            g.DrawImage(bmp, new Rectangle(clientArea.Location, ClientSize),
                                 new Rectangle(new Point(-p.X, -p.Y), ClientSize), GraphicsUnit.Pixel);
                         }
                 }
-                var ptZero = NativeMethods.GetDC(IntPtr.Zero);
-                var memDc = NativeMethods.CreateCompatibleDC(ptZero);
+                var screenDc = NativeMethods.GetDC(IntPtr.Zero);
+                var memDc = NativeMethods.CreateCompatibleDC(screenDc);
                 // The alpha-capable HBITMAP carries the per-pixel transparency of the splash image
                 // into the blend.
                 var pImage = bitmap.GetHbitmap(Color.FromArgb(0));
@@ -207,14 +205,14 @@ namespace SSEScript
                 var ptSrc = Point.Empty;
                 // Flag 2 (ULW_ALPHA) blends with the per-pixel alpha scaled by Fade; the window
                 // takes the bitmap size, not ClientSize.
-                NativeMethods.UpdateLayeredWindow(Handle, ptZero, ref ptWindowScreenPosition, ref szWindow, memDc,
+                NativeMethods.UpdateLayeredWindow(Handle, screenDc, ref ptWindowScreenPosition, ref szWindow, memDc,
                     ref ptSrc, 0, ref blend, 2);
                 // The old object is selected back before deletion, as GDI requires; every handle
                 // created here is released on each call.
                 NativeMethods.SelectObject(memDc, pImageOld);
                 NativeMethods.DeleteObject(pImage);
                 NativeMethods.DeleteDC(memDc);
-                NativeMethods.ReleaseDC(IntPtr.Zero, ptZero);
+                NativeMethods.ReleaseDC(IntPtr.Zero, screenDc);
             }
         }
 
