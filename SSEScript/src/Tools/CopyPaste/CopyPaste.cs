@@ -65,9 +65,9 @@ namespace SSEScript.Tools.CopyPaste
         /// </summary>
         protected override CreateParams CreateParams {
             get {
-                var v2 = base.CreateParams;
-                v2.ClassStyle = v2.ClassStyle | CsDropshadow;
-                return v2;
+                var cp = base.CreateParams;
+                cp.ClassStyle = cp.ClassStyle | CsDropshadow;
+                return cp;
             }
         }
 
@@ -78,13 +78,7 @@ namespace SSEScript.Tools.CopyPaste
         /// </summary>
         private void EM_MouseDown(object sender, MouseEventArgs e)
         {
-            var num1 = Location.X;
-            var num2 = Location.Y;
-            var num3 = -Control.MousePosition.X;
-            var num4 = -Control.MousePosition.Y;
-            var num5 = num1 + num3;
-            var num6 = num2 + num4;
-            _mOffset = new Point(num5, num6);
+            _mOffset = new Point(Location.X - Control.MousePosition.X, Location.Y - Control.MousePosition.Y);
         }
 
         /// <summary>
@@ -283,9 +277,9 @@ namespace SSEScript.Tools.CopyPaste
         // Set your transparency for the copy history
         private void trackBar1_Scroll(object sender, EventArgs e)
         {
-            double num;
-            Settings.Default.track = num = trackBar1.Value / 100d;
-            Opacity = num;
+            var opacity = trackBar1.Value / 100d;
+            Settings.Default.track = opacity;
+            Opacity = opacity;
             label2.Text = (Opacity * 100d) + "%";
             Settings.Default.Save();
         }
@@ -304,7 +298,7 @@ namespace SSEScript.Tools.CopyPaste
 
             timer1.Enabled = true;
             AddToList();
-            sndbutton.Stream = Properties.Settings.Default.checkBoxSoundEffect ? Resources.clickerx : Resources.Void;
+            sndbutton.Stream = Settings.Default.checkBoxSoundEffect ? Resources.clickerx : Resources.Void;
         }
 
         /// <summary>
@@ -404,12 +398,9 @@ namespace SSEScript.Tools.CopyPaste
             try
             {
                 var converter = new ImageConverter();
-                var firstImage = new byte[1];
-                // ImageConverter serialises the image into an encoded byte array. The one-byte
-                // array only supplies the byte[] target type.
-                firstImage = (byte[])converter.ConvertTo(bmp1, firstImage.GetType());
-                var secondImage = new byte[1];
-                secondImage = (byte[])converter.ConvertTo(bmp2, secondImage.GetType());
+                // ImageConverter serialises the image into an encoded byte array.
+                var firstImage = (byte[])converter.ConvertTo(bmp1, typeof(byte[]));
+                var secondImage = (byte[])converter.ConvertTo(bmp2, typeof(byte[]));
 
                 var hasher = new SHA256Managed();
                 if (firstImage != null)
@@ -542,7 +533,7 @@ namespace SSEScript.Tools.CopyPaste
                         if (myStr != _strClipCurrent)
                         {
                             _strClipCurrent = myStr;
-                            Clipboard.SetDataObject(listBox1.SelectedItem.ToString());
+                            Clipboard.SetDataObject(myStr);
                             if (!listBox1.Items.Contains(_strClipCurrent))
                             {
                                 listBox1.Items.Add(_strClipCurrent);
@@ -559,7 +550,7 @@ namespace SSEScript.Tools.CopyPaste
                         BmpClipCurrent = selItem;
                         // Passing true keeps the image on the clipboard after the application
                         // exits.
-                        Clipboard.SetDataObject((Bitmap)listBox1.SelectedItem, true);
+                        Clipboard.SetDataObject(selItem, true);
                     }
                 }
             }
