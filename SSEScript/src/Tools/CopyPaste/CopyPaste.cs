@@ -28,8 +28,8 @@ namespace SSEScript.Tools.CopyPaste
         private Size _previousSize;
         private Point _previousLocation;
         private Point _offset;
-        private int _x;
-        private int _y;
+        private int _workingAreaWidth;
+        private int _workingAreaHeight;
         private IContainer components;
         private Panel controlBar;
         private Label title;
@@ -40,10 +40,10 @@ namespace SSEScript.Tools.CopyPaste
         private ListBox listBox1;
         private Label label2;
         public TrackBar trackBar1;
-        private Button btCompare;
+        private Button btHide;
         private Timer timer1;
-        private Timer tmr1;
-        private Timer tmr2;
+        private Timer tmrSlideIn;
+        private Timer tmrSlideOut;
         private ContextMenuStrip contextMenuStrip2;
         private ToolStripMenuItem removeToolStripMenuItem;
         private NotifyIcon notifyIcon1;
@@ -76,7 +76,7 @@ namespace SSEScript.Tools.CopyPaste
         /// at cursor plus that offset. Example: window at (500,300), cursor at (520,310), stored
         /// offset is (-20,-10).
         /// </summary>
-        private void EM_MouseDown(object sender, MouseEventArgs e)
+        private void controlBar_MouseDown(object sender, MouseEventArgs e)
         {
             _mOffset = new Point(Location.X - Control.MousePosition.X, Location.Y - Control.MousePosition.Y);
         }
@@ -85,7 +85,7 @@ namespace SSEScript.Tools.CopyPaste
         /// Moves only while the left button is held. Any other button leaves the window where it
         /// is.
         /// </summary>
-        private void EM_MouseMove(object sender, MouseEventArgs e)
+        private void controlBar_MouseMove(object sender, MouseEventArgs e)
         {
             if (e.Button != MouseButtons.Left) return;
             _mPos = Control.MousePosition;
@@ -97,7 +97,7 @@ namespace SSEScript.Tools.CopyPaste
         /// Size and location are captured only when a border hot zone was armed by the last hover,
         /// so every resize is computed from the start of the press.
         /// </summary>
-        private void Form1_MouseDown(object sender, MouseEventArgs e)
+        private void CopyPaste_MouseDown(object sender, MouseEventArgs e)
         {
             _dragging = true;
             _offset = e.Location;
@@ -110,7 +110,7 @@ namespace SSEScript.Tools.CopyPaste
         /// Releasing the button ends both the drag and any resize, so the next hover has to pick
         /// the hot zone again.
         /// </summary>
-        private void Form1_MouseUp(object sender, MouseEventArgs e)
+        private void CopyPaste_MouseUp(object sender, MouseEventArgs e)
         {
             _dragging = false;
             _resizing = false;
@@ -125,7 +125,7 @@ namespace SSEScript.Tools.CopyPaste
         /// With no button held, this only arms a resize mode from the cursor's distance to the
         /// edges. While dragging, it either moves the window or resizes it.
         /// </summary>
-        private void Form1_MouseMove(object sender, MouseEventArgs e)
+        private void CopyPaste_MouseMove(object sender, MouseEventArgs e)
         {
             if (_dragging)
             {
@@ -290,8 +290,8 @@ namespace SSEScript.Tools.CopyPaste
         /// </summary>
         private void CopyPaste_Load(object sender, EventArgs e)
         {
-            _x = Screen.GetWorkingArea(this).Width;
-            _y = Screen.GetWorkingArea(this).Height;
+            _workingAreaWidth = Screen.GetWorkingArea(this).Width;
+            _workingAreaHeight = Screen.GetWorkingArea(this).Height;
             // This overrides the designer's trackbar default. The trackbar itself is not moved to
             // the stored value.
             Opacity = Settings.Default.track;
@@ -435,17 +435,17 @@ namespace SSEScript.Tools.CopyPaste
         /// above the point where the bottom would meet the working area. Then it stops and focuses
         /// the list.
         /// </summary>
-        private void tmr1_Tick(object sender, EventArgs e)
+        private void tmrSlideIn_Tick(object sender, EventArgs e)
         {
             var y = Location.Y;
-            if (y > _y - Height - 50)
+            if (y > _workingAreaHeight - Height - 50)
             {
-                Location = new Point(_x - Width, y - 20);
+                Location = new Point(_workingAreaWidth - Width, y - 20);
             }
             else
             {
-                tmr1.Stop();
-                tmr1.Enabled = false;
+                tmrSlideIn.Stop();
+                tmrSlideIn.Enabled = false;
                 if (!listBox1.Focused)
                 {
                     listBox1.Focus();
@@ -457,28 +457,28 @@ namespace SSEScript.Tools.CopyPaste
         /// Slides the window down 20 px per tick until its top passes 30 px below the working area
         /// height, which hides it off screen.
         /// </summary>
-        private void tmr2_Tick(object sender, EventArgs e)
+        private void tmrSlideOut_Tick(object sender, EventArgs e)
         {
             var y = Location.Y;
-            if (y < _y +30)
+            if (y < _workingAreaHeight +30)
             {
-                Location = new Point(_x - Width, y + 20);
+                Location = new Point(_workingAreaWidth - Width, y + 20);
             }
             else
             {
-                tmr2.Stop();
-                tmr2.Enabled = false;
+                tmrSlideOut.Stop();
+                tmrSlideOut.Enabled = false;
             }
         }
 
         /// <summary>
         /// The deselect comes first, so the next click on the same item raises Click again.
         /// </summary>
-        private void btCompare_Click(object sender, EventArgs e)
+        private void btHide_Click(object sender, EventArgs e)
         {
             sndbutton.Play();
             listBox1.SelectedIndex = -1;
-            tmr2.Enabled = true;
+            tmrSlideOut.Enabled = true;
         }
 
         // Clear the history
@@ -566,7 +566,7 @@ namespace SSEScript.Tools.CopyPaste
         private void notifyIcon1_MouseClick(object sender, MouseEventArgs e)
         {
             if (e.Button != MouseButtons.Left) return;
-            tmr1.Enabled = true;
+            tmrSlideIn.Enabled = true;
         }
 
         private void InitializeComponent()
@@ -584,10 +584,10 @@ namespace SSEScript.Tools.CopyPaste
             controlBar = new Panel();
             title = new Label();
             iconBox = new PictureBox();
-            btCompare = new Button();
+            btHide = new Button();
             timer1 = new Timer(components);
-            tmr1 = new Timer(components);
-            tmr2 = new Timer(components);
+            tmrSlideIn = new Timer(components);
+            tmrSlideOut = new Timer(components);
             notifyIcon1 = new NotifyIcon(components);
             sndbutton = new AldaLia.SndButton.SndButton();
             contextMenuStrip2.SuspendLayout();
@@ -696,8 +696,8 @@ namespace SSEScript.Tools.CopyPaste
             controlBar.Name = "controlBar";
             controlBar.Size = new Size(300, 47);
             controlBar.TabIndex = 94;
-            controlBar.MouseDown += EM_MouseDown;
-            controlBar.MouseMove += EM_MouseMove;
+            controlBar.MouseDown += controlBar_MouseDown;
+            controlBar.MouseMove += controlBar_MouseMove;
             // 
             // title
             // 
@@ -713,8 +713,8 @@ namespace SSEScript.Tools.CopyPaste
             title.TabIndex = 116;
             title.Text = "AldaLia CopyAndPaste";
             title.TextAlign = ContentAlignment.MiddleCenter;
-            title.MouseDown += EM_MouseDown;
-            title.MouseMove += EM_MouseMove;
+            title.MouseDown += controlBar_MouseDown;
+            title.MouseMove += controlBar_MouseMove;
             // 
             // iconBox
             // 
@@ -727,35 +727,35 @@ namespace SSEScript.Tools.CopyPaste
             iconBox.TabIndex = 115;
             iconBox.TabStop = false;
             // 
-            // btCompare
+            // btHide
             // 
-            btCompare.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            btCompare.BackColor = Color.Silver;
-            btCompare.FlatAppearance.BorderSize = 0;
-            btCompare.FlatAppearance.MouseOverBackColor = Color.FromArgb(224, 224, 224);
-            btCompare.FlatStyle = FlatStyle.Flat;
-            btCompare.Location = new Point(205, 566);
-            btCompare.Name = "btCompare";
-            btCompare.Size = new Size(75, 23);
-            btCompare.TabIndex = 105;
-            btCompare.Text = "Hide";
-            btCompare.UseVisualStyleBackColor = false;
-            btCompare.Click += btCompare_Click;
+            btHide.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            btHide.BackColor = Color.Silver;
+            btHide.FlatAppearance.BorderSize = 0;
+            btHide.FlatAppearance.MouseOverBackColor = Color.FromArgb(224, 224, 224);
+            btHide.FlatStyle = FlatStyle.Flat;
+            btHide.Location = new Point(205, 566);
+            btHide.Name = "btHide";
+            btHide.Size = new Size(75, 23);
+            btHide.TabIndex = 105;
+            btHide.Text = "Hide";
+            btHide.UseVisualStyleBackColor = false;
+            btHide.Click += btHide_Click;
             // 
             // timer1
             // 
             timer1.Interval = 500;
             timer1.Tick += timer1_Tick;
             // 
-            // tmr1
+            // tmrSlideIn
             // 
-            tmr1.Interval = 1;
-            tmr1.Tick += tmr1_Tick;
+            tmrSlideIn.Interval = 1;
+            tmrSlideIn.Tick += tmrSlideIn_Tick;
             // 
-            // tmr2
+            // tmrSlideOut
             // 
-            tmr2.Interval = 1;
-            tmr2.Tick += tmr2_Tick;
+            tmrSlideOut.Interval = 1;
+            tmrSlideOut.Tick += tmrSlideOut_Tick;
             // 
             // notifyIcon1
             // 
@@ -777,7 +777,7 @@ namespace SSEScript.Tools.CopyPaste
             BackColor = Color.FromArgb(64, 64, 64);
             ClientSize = new Size(300, 601);
             ControlBox = false;
-            Controls.Add(btCompare);
+            Controls.Add(btHide);
             Controls.Add(pictureBox1);
             Controls.Add(linkLabelClear);
             Controls.Add(label1);
@@ -792,9 +792,9 @@ namespace SSEScript.Tools.CopyPaste
             Text = ".";
             TopMost = true;
             Load += CopyPaste_Load;
-            MouseDown += Form1_MouseDown;
-            MouseMove += Form1_MouseMove;
-            MouseUp += Form1_MouseUp;
+            MouseDown += CopyPaste_MouseDown;
+            MouseMove += CopyPaste_MouseMove;
+            MouseUp += CopyPaste_MouseUp;
             contextMenuStrip2.ResumeLayout(false);
             ((ISupportInitialize)trackBar1).EndInit();
             ((ISupportInitialize)pictureBox1).EndInit();
