@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Media;
 using System.Reflection;
 using System.Windows.Forms;
 using AldaLia;
@@ -35,7 +34,7 @@ namespace SSEScript.Tools.RollBack
 
         private void BrowseTo_Click(object sender, EventArgs e)
         {
-            ((SoundPlayer)sndbutton).Play();
+            sndbutton.Play();
             // A cancelled dialog leaves the saved folder as it is.
             if (FolderBrowserDialog1.ShowDialog() != DialogResult.OK) return;
             ToPathTextbox.Text = FolderBrowserDialog1.SelectedPath;
@@ -44,7 +43,7 @@ namespace SSEScript.Tools.RollBack
 
         private void StartCopy_Click(object sender, EventArgs e)
         {
-            ((SoundPlayer)sndbutton).Play();
+            sndbutton.Play();
             StopCopy.Enabled = false;
             // Reset before Start so the elapsed time covers only this run.
             _stopWatch.Reset();
@@ -76,17 +75,17 @@ namespace SSEScript.Tools.RollBack
             
             // 7z.dll sits in the program's folder, whatever the current working directory.
             SevenZipBase.SetLibraryPath(Path.Combine(dirPath, "7z.dll"));
-            var tmr = new SevenZipCompressor();
-            tmr.Compressing += cmp_Compressing;
-            tmr.FileCompressionStarted += cmp_FileCompressionStarted;
-            tmr.CompressionFinished += cmp_CompressionFinished;
-            tmr.ArchiveFormat = OutArchiveFormat.SevenZip;
-            tmr.CompressionLevel = CompressionLevel.Normal;
-            tmr.CompressionMethod = CompressionMethod.Lzma;
+            var compressor = new SevenZipCompressor();
+            compressor.Compressing += cmp_Compressing;
+            compressor.FileCompressionStarted += cmp_FileCompressionStarted;
+            compressor.CompressionFinished += cmp_CompressionFinished;
+            compressor.ArchiveFormat = OutArchiveFormat.SevenZip;
+            compressor.CompressionLevel = CompressionLevel.Normal;
+            compressor.CompressionMethod = CompressionMethod.Lzma;
             // Entries are stored relative to the startup folder, without its name as a root.
-            tmr.PreserveDirectoryRoot = false;
+            compressor.PreserveDirectoryRoot = false;
             // Returns before compression ends; controls are restored in cmp_CompressionFinished.
-            tmr.BeginCompressDirectory(dirPath, archiveFile);
+            compressor.BeginCompressDirectory(dirPath, archiveFile);
         }
 
         void cmp_Compressing(object sender, ProgressEventArgs e)
@@ -127,7 +126,7 @@ namespace SSEScript.Tools.RollBack
 
         private void StopCopy_Click(object sender, EventArgs e)
         {
-            ((SoundPlayer)sndbutton).Play();
+            sndbutton.Play();
             Close();
         }
     }
