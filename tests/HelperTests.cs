@@ -117,7 +117,7 @@ namespace Tests
                 {
                     File.WriteAllBytes("two.bin", new byte[2048]);
                     Assert.Equal("2.0KB", FileSize.FormatSize("two.bin"));
-                    Assert.Equal(2048, FileSize.SizeLenght("two.bin"));
+                    Assert.Equal(2048, FileSize.SizeLength("two.bin"));
                 }
             }
             finally

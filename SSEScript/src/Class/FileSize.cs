@@ -31,7 +31,7 @@ namespace SSEScript.Class
             // Sizes of 1024 PB or more step past the last suffix and index outside the array.
             return $"{number:n1}{Suffixes[counter]}";
         }
-        public static long SizeLenght(string fileName)
+        public static long SizeLength(string fileName)
         {
             var fi = new FileInfo(fileName);
             return fi.Length;
