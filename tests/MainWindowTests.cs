@@ -50,7 +50,7 @@ namespace Tests
             {
                 legend.Show();
                 var lines = Ui.Field<TextBox>(legend, "textBox1").Lines.Where(l => l.Length > 0).ToArray();
-                var entries = Ui.Field<string[]>(legend, "Legend1");
+                var entries = Ui.Field<string[]>(legend, "HotKeys");
 
                 Assert.Equal(30, entries.Length);
                 Assert.Equal(entries.Select(e => "◦    " + e), lines);

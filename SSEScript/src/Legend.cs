@@ -36,7 +36,7 @@ namespace SSEScript
         /// Array order is display order. The Ctrl+D entry is a literal, so it does not come from
         /// the resources.
         /// </summary>
-        string[] Legend1 = new string[]
+        string[] HotKeys = new string[]
    {
             Strings.en_US.Resource1.LeftRightUpDownHomeEndPageUpPageDownMovesC,
             Strings.en_US.Resource1.ShiftLeftRightUpDownHomeEndPageUpPageDownM,
@@ -85,13 +85,13 @@ namespace SSEScript
         /// </summary>
         private void Legend_Load(object sender, EventArgs e)
         {
-            foreach (string legend in Legend1)
+            foreach (string legend in HotKeys)
             {
                 // Each entry gets a bullet prefix and a trailing newline, so the text ends with an
                 // empty line.
                 textBox1.AppendText("◦    " + legend + Environment.NewLine);
 
-                // The title is set only inside the loop, so an empty Legend1 leaves the empty
+                // The title is set only inside the loop, so an empty HotKeys leaves the empty
                 // title from InitializeComponent.
                 controlPanel1.TitleText = this.ProductName + "  - Hot-Keys Legend";
             }
