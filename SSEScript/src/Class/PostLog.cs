@@ -39,8 +39,7 @@ namespace SSEScript.Class
 			{
 				using (WebResponse webResponse = webRequest.GetResponse())
 				{
-					string str = new StreamReader(webResponse.GetResponseStream()).ReadToEnd().Trim();
-					return str;
+					return new StreamReader(webResponse.GetResponseStream()).ReadToEnd().Trim();
 				}
 			}
 			catch (WebException ex)

@@ -32,7 +32,7 @@ namespace SSEScript.Class
 			// Writing an int prints a session banner instead of the number. The newline goes
 			// through Write(char) and so also reaches the box.
 			base.Write(Environment.NewLine);
-			_output.AppendText(string.Format($"===================== Starting compiling session {value} ======================"));
+			_output.AppendText($"===================== Starting compiling session {value} ======================");
 		}
     }
 }
