@@ -50,11 +50,11 @@ namespace SSEScript.Class
         }
 
         /// <summary>
-        /// The parameter is put into the message text. It is not an exception.
+        /// The path is put into the message text.
         /// </summary>
-        public static void SkyrimPath(string ex)
+        public static void SkyrimPath(string path)
         {
-            MyMessage.Show($"There is no game selected please do in Game Version menu ... {ex} ", "Game not selected",
+            MyMessage.Show($"There is no game selected please do in Game Version menu ... {path} ", "Game not selected",
                 EnumMessageIcon.Windows, EnumMessageButton.OK);
         }
     }
